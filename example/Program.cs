@@ -7,6 +7,7 @@ namespace Example
     {
         static void Main()
         {
+            Console.WriteLine(GPGSIds.achievement_winter_is_coming);
             var menu = new Pay();
             do
             {
